@@ -118,9 +118,10 @@ namespace WO.Tests {
 		public void VideoCardShowsChannelNameOrRawId() {
 			AppData.channelList.AddAndSave(Channel("YouTube", "Listed", "listed"));
 
-			foreach ((string id, string expected) in new[] { ("listed", "Listed"), ("other", "other") }) {
+			// 届かないサムネイルでも名前は出る
+			foreach ((string id, string thumbnail, string expected) in new[] { ("listed", thumb, "Listed"), ("other", thumb, "other"), ("listed", "http://127.0.0.1:1/t.png", "Listed") }) {
 				using Form form = new();
-				form.Controls.Add(new UcViewVideoCard(new VideoInfo() { title = "t", channelId = id, thumbnailUrl = thumb }, Color.Red));
+				form.Controls.Add(new UcViewVideoCard(new VideoInfo() { title = "t", channelId = id, thumbnailUrl = thumbnail }, Color.Red));
 				form.Show();
 				Assert.Equal(expected, form.Controls.Find("labelChannelName", true)[0].Text);
 			}

@@ -42,7 +42,7 @@ namespace WO.source.controls {
 
 
 			// サムネイルを設定
-			pictureBoxThumbnail.Load(videoInfo.thumbnailUrl);
+			pictureBoxThumbnail.LoadAsync(videoInfo.thumbnailUrl);
 			// 動画タイトルを設定
 			linkLabelTitle.Text = videoInfo.title;
             toolTipTitle.SetToolTip(linkLabelTitle, videoInfo.title);
