@@ -57,14 +57,14 @@ namespace WO.source.controls {
         }
 
         private void pictureBoxThumbnail_Click(object sender, EventArgs e) {
-			OpneUrl();
+			OpenUrl();
 		}
 
 		private void linkLabelTitle_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-			OpneUrl();
+			OpenUrl();
 		}
 
-		private void OpneUrl() {
+		private void OpenUrl() {
             System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo() { FileName = videoInfo.link, UseShellExecute = true });
         }
 	}
